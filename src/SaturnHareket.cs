@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class SaturnHareket : MonoBehaviour
+{
+    void Start()
+    {
+        saturnHareket = new Vector3(0, .3f, 0);
+    }
+    void Update()
+    {
+        // Local-space rotation, so tilting this object also tilts its spin axis.
+        transform.Rotate(saturnHareket);
+    }
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class VenusHareket : MonoBehaviour
+{
+    void Start()
+    {
+        venusHareket = new Vector3(0, .6f, 0);
+    }
+    void Update()
+    {
+        // At 0.6 degrees per frame, a full turn takes 600 frames.
+        transform.Rotate(venusHareket);
+    }
+}
