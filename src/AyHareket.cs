@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class AyHareket : MonoBehaviour
 {
+    Vector3 ayHareket;
     void Start()
     {
         // Negative Y turns the Moon opposite to the other bodies, 0.8 degrees per frame.

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Hareket : MonoBehaviour
 {
+    Vector3 hareket;
     void Start()
     {
         hareket = new Vector3(0, .2f, 0);

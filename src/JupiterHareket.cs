@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class JupiterHareket : MonoBehaviour
 {
+    Vector3 jupiterHareket;
     void Start()
     {
         // Set in Start, so this value replaces any earlier one before the first Update.

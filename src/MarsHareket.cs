@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class MarsHareket : MonoBehaviour
 {
+    Vector3 marsHareket;
     void Start()
     {
         marsHareket = new Vector3(0, .45f, 0);

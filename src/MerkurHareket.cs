@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class MerkurHareket : MonoBehaviour
 {
+    Vector3 merkurHareket;
     void Start()
     {
         // At 0.7 degrees per frame, one full turn takes about 515 frames.

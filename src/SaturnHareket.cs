@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class SaturnHareket : MonoBehaviour
 {
+    Vector3 saturnHareket;
     void Start()
     {
         saturnHareket = new Vector3(0, .3f, 0);

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class UranusHareket : MonoBehaviour
 {
+    Vector3 uranusHareket;
     void Start()
     {
         // At 0.35 degrees per frame, 60 fps gives 21 degrees per second.

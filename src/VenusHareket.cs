@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class VenusHareket : MonoBehaviour
 {
+    Vector3 venusHareket;
     void Start()
     {
         venusHareket = new Vector3(0, .6f, 0);
